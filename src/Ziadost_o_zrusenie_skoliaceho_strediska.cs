@@ -1,5 +1,4 @@
 using renbeZo.Common.Validation.ValidationTypeClasses;
-using renbeZo.Common.Validation.ValidationAttributes;
 using System.Collections.Generic;
 
 namespace renbeZo.ValidationTypes.FormVersion.v229
