@@ -1,7 +1,3 @@
-#region Imports
-
-#endregion
-
 namespace renbeZo.ValidationTypes.FormVersion.v229
 {
     public partial class PrvaSekcia : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase 
